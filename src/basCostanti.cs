@@ -19,7 +19,9 @@ namespace DllModelli2016 {
         //-----------------------------------------------------------------------------------
         public static void ApriDataBase(string Connessione) {
             // A fresh connection object is made on every call, so the shared Base is replaced, not
-            // reopened.
+            // reopened; the one still open is closed first.
+            if (Base.State != 0)
+                Base.Close();
             Base = new ADODB.ConnectionClass();
             Base.ConnectionString = Connessione;
             Base.Open();

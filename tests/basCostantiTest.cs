@@ -24,6 +24,9 @@ namespace DllModelli2016.Tests
 			string FileDatabase = Path.Combine(Cartella, "modelli.db");
 			basCostanti.ApriDataBase("Driver=SQLite3;Database=" + FileDatabase);
 			Assert.True(File.Exists(FileDatabase));
+			ADODB.Connection Prima = basCostanti.Base;
+			basCostanti.ApriDataBase("Driver=SQLite3;Database=" + FileDatabase);
+			Assert.Equal(0, Prima.State);
 			Assert.Throws<OdbcException>(() => basCostanti.ApriDataBase("Driver=NoSuchDriver;Database=" + FileDatabase));
 			Directory.Delete(Cartella, true);
 		}
